@@ -1,11 +1,8 @@
 using System;
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.EventSystems;
 using System.Xml.Serialization;
 using SA.Common.Pattern;
 using SA.iOS.CoreLocation;
-using SA.iOS.BackgroundTasks;
 using SA.iOS.UIKit;
 using SA.iOS.Foundation;
 using SA.iOS.Utilities;

@@ -1,0 +1,6 @@
+public enum ISN_SwipeDirection {
+    Right = 1,
+    Left = 2,
+    Up = 4,
+    Down = 8
+}
